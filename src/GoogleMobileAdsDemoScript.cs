@@ -25,6 +25,7 @@ public class GoogleMobileAdsDemoScript : MonoBehaviour
     {
         string appId = "ca-app-pub-0000000000000000~0000000000";
         InterstitialAd ad = new InterstitialAd(appId);
+        ad.LoadAd(new AdRequest.Builder().Build());
         float i = 5;
         i = i - 1;
         if(i < 0)

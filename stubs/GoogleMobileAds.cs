@@ -31,6 +31,10 @@ namespace GoogleMobileAds.Api
 
     public class InterstitialAd
     {
-        public InterstitialAd(string adUnitId) { }
+        string adUnitId;
+
+        public InterstitialAd(string adUnitId) { this.adUnitId = adUnitId; }
+
+        public void LoadAd(AdRequest request) { Console.WriteLine("interstitial loaded " + adUnitId); }
     }
 }

@@ -12,11 +12,18 @@ public class ButtonTests
         return output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
     }
 
+    const string Id = " ca-app-pub-0000000000000000~0000000000";
+
     [Fact]
     public void StartInitializesAdsThenLoadsBanner()
     {
-        string id = " ca-app-pub-0000000000000000~0000000000";
-        Assert.Equal(new[] { "ads initialized" + id, "banner loaded Banner" + id + " Top" }, Press());
+        Assert.Equal(new[] { "ads initialized" + Id, "banner loaded Banner" + Id + " Top" }, Press());
+    }
+
+    [Fact]
+    public void RequestInterstitialLoadsIt()
+    {
+        Assert.Equal("interstitial loaded" + Id, Press("RequestInterstitial")[2]);
     }
 
     [Fact]
