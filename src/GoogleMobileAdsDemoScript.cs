@@ -14,17 +14,17 @@ public class GoogleMobileAdsDemoScript : MonoBehaviour
 }
     private void RequestBanner()
     {
-        string appId = "ca-app-pub-0000000000000000~0000000000";
+        string adUnitId = "ca-app-pub-0000000000000000/0000000000";
         // Each call replaces the stored banner reference. Only the latest banner stays reachable
         // through this field.
-        this.bannerView = new BannerView(appId, AdSize.Banner, AdPosition.Top);
+        this.bannerView = new BannerView(adUnitId, AdSize.Banner, AdPosition.Top);
         AdRequest request = new AdRequest.Builder().Build();
         this.bannerView.LoadAd(request);
     }
     public void RequestInterstitial()
     {
-        string appId = "ca-app-pub-0000000000000000~0000000000";
-        InterstitialAd ad = new InterstitialAd(appId);
+        string adUnitId = "ca-app-pub-0000000000000000/0000000000";
+        InterstitialAd ad = new InterstitialAd(adUnitId);
         ad.LoadAd(new AdRequest.Builder().Build());
         float i = 5;
         i = i - 1;

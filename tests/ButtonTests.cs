@@ -12,12 +12,12 @@ public class ButtonTests
         return output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
     }
 
-    const string Id = " ca-app-pub-0000000000000000~0000000000";
+    const string Id = " ca-app-pub-0000000000000000/0000000000";
 
     [Fact]
     public void StartInitializesAdsThenLoadsBanner()
     {
-        Assert.Equal(new[] { "ads initialized" + Id, "banner loaded Banner" + Id + " Top" }, Press());
+        Assert.Equal(new[] { "ads initialized" + Id.Replace('/', '~'), "banner loaded Banner" + Id + " Top" }, Press());
     }
 
     [Fact]
